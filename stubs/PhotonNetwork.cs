@@ -1,4 +1,4 @@
-// Stand-in for Photon: with no server here, players are made locally, as in an offline room.
+// Stand-in for Photon: no server here, so players are made locally.
 using UnityEngine;
 
 public static class PhotonNetwork

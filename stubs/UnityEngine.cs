@@ -47,7 +47,6 @@ public class GameObject
 
     public static GameObject FindGameObjectWithTag(string tag) => all.Find(o => o.tag == tag);
 
-    // Calls the method, private or not, on each component that has it.
     public void SendMessage(string methodName)
     {
         foreach (Component component in components)
