@@ -39,7 +39,7 @@ public class AnyObject
     public void AlignWithNormal(Transform object_t) 
     {
         Vector3 normalised = (object_t.position).normalized;
-        object_t.transform.position = Vector3.Cross(object_t.position, normalised);
+        object_t.transform.up = normalised;
         object_t.transform.Translate(0, 1, 0, Space.Self);
     }
 }

@@ -67,10 +67,10 @@ public class MonoBehaviour : Component { }
 
 public class Transform : Component
 {
-    public Vector3 position;
+    public Vector3 position, up = Vector3.UnitY;
 
-    // No rotation is kept.
-    public void Translate(float x, float y, float z, Space relativeTo) => position += new Vector3(x, y, z);
+    // Own axes: world axes turned the shortest way onto up.
+    public void Translate(float x, float y, float z, Space relativeTo) => position += Vector3.Transform(new(x, y, z), System.Numerics.Quaternion.Normalize(new(Vector3.Cross(Vector3.UnitY, up), up.Length() + up.Y)));
 }
 
 public class Rigidbody : Component

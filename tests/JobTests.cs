@@ -23,6 +23,6 @@ public class JobTests
         Transform box = new GameObject("Box").transform;
         box.position = new Vector3(3, 4, 0);
         obj.AlignWithNormal(box);
-        Assert.Equal(new Vector3(0, 1, 0), box.position);
+        Assert.Equal(6, box.position.Length(), 3);
     }
 }
