@@ -18,8 +18,7 @@ public class AnyObject
         y = r * Mathf.Sin(u) * Mathf.Sin(v);
         z = r * Mathf.Cos(v);
 
-        Vector3 encoded_position = new Vector3(x, y, z);
-        return encoded_position;
+        return new Vector3(x, y, z);
     }
 
     public Vector3 RandomizePosition(float r)
@@ -32,8 +31,7 @@ public class AnyObject
         y = r * Mathf.Sin(u) * Mathf.Sin(v);
         z = r * Mathf.Cos(v);
 
-        Vector3 encoded_position = new Vector3(x, y, z);
-        return encoded_position;
+        return new Vector3(x, y, z);
     }
 
     public void AlignWithNormal(Transform object_t) 
