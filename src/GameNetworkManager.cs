@@ -26,7 +26,6 @@ public class GameNetworkManager : MonoBehaviour
 
     void SpawnPlayer()
     {
-        Vector3 temp_pos = transform.position;
         Debug.Log("Game Started");
         inGame = true;
         // Photon spawns by prefab name, so every client must be able to load it by that name.
