@@ -9,7 +9,8 @@ public class JobTests
         Example.Main();
         Transform player = GameObject.Find("Player(Clone)").transform;
         Rigidbody body = player.gameObject.GetComponent<Rigidbody>();
-        Assert.True(GameNetworkManager.inGame && Application.runInBackground && !body.useGravity && body.constraints == RigidbodyConstraints.FreezeRotation);
+        Assert.True(GameNetworkManager.inGame && Application.runInBackground && !body.useGravity);
+        Assert.Equal(RigidbodyConstraints.FreezeRotation, body.constraints);
         Assert.InRange(player.position.Length(), 0, 5.1f);
         Assert.True(Vector3.Dot(body.velocity, player.position) < 0);
     }
